@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MSprite : MonoBehaviour {
+	public string src{
+		set{
+			renderer.sprite=Resources.Load<Sprite>(value);
+		}
+	}
+}

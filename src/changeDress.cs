@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 
 public class changeDress : MonoBehaviour {
@@ -71,7 +70,6 @@ public class changeDress : MonoBehaviour {
 		};
 	}
 
-	static Dictionary<string,int> de;
 	void toUI(){
 		if(magic!=null){
 			// The upper bound is exclusive, so this picks magic1 to magic3.
